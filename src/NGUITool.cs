@@ -4,7 +4,7 @@ public class NGUITool : MonoBehaviour {
 	public UILabel Title;
 	public UILabel SdkVsSdk,YouVsSdk;
 	// Use this for initialization
-	void Start () {
+	public void Start () {
 
 		// All three labels must be assigned in the inspector, or Start throws here.
 		Title.color = ColorTool.getColor ("GUITitleColor");

@@ -4,7 +4,7 @@ using System.Collections;
 public class TextureTool : MonoBehaviour {
 	public string url;
 	// Use this for initialization
-	IEnumerator Start () {
+	public IEnumerator Start () {
 
 		// url holds a config key naming a file in the packaged assets.
 		WWW www = new WWW("jar:file://" + Application.dataPath + "!/assets/"+JsonTools.getString(url));
