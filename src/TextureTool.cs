@@ -14,7 +14,7 @@ public class TextureTool : MonoBehaviour {
 		Texture2D t = null;
 		t = www.texture;
 
-		if (JsonTools.getString (url).Length > 2 && t != null) {
+		if (string.IsNullOrEmpty (www.error) && JsonTools.getString (url).Length > 2 && t != null) {
 			SpriteRenderer sr = GetComponent<SpriteRenderer> ();
 
 			// 50 pixels per unit: a 100-pixel image spans 2 units.
